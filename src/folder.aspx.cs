@@ -10,6 +10,16 @@ namespace ASP
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class hosts_folder_aspx : global::hosts_folder {
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control112() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control112);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 33771, 256, false);
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Data-binding handler for the File Size cell: when the item's FileSize encodes to an
         /// empty string it writes "&amp;nbsp;" so the cell keeps its height and borders, otherwise
@@ -54,6 +64,223 @@ namespace ASP
             ((Telerik.Web.UI.GridColumn)(__ctrl)).DataType = typeof(string);
             ((Telerik.Web.UI.GridColumn)(__ctrl)).AutoPostBackOnFilter = true;
             ((Telerik.Web.UI.GridColumn)(__ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            return __ctrl;
+        }
+        
+        public void __DataBind__control81(object sender, System.EventArgs e) {
+            Telerik.Web.UI.GridItem Container;
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(this.Eval("DocumentName"), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control81() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control81);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 26871, 28, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control80(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control81();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control79() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+            __ctrl = new Telerik.Web.UI.GridTemplateColumn();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control80), null);
+            __ctrl.DataField = "DocumentName";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).UniqueName = "DocumentName";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).SortExpression = "DocumentName";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).HeaderText = "Document Name";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).DataType = typeof(string);
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).AutoPostBackOnFilter = true;
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            return __ctrl;
+        }
+        
+        public void __DataBind__control93(object sender, System.EventArgs e) {
+            Telerik.Web.UI.GridItem Container;
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(this.Eval("DocumentID"), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control93() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control93);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 28262, 26, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control92(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control93();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control91() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+            __ctrl = new Telerik.Web.UI.GridTemplateColumn();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control92), null);
+            __ctrl.DataField = "DocumentID";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).UniqueName = "DocumentID";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).SortExpression = "DocumentID";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).HeaderText = "DocumentID";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).DataType = typeof(int);
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).Visible = false;
+            return __ctrl;
+        }
+        
+        public void __DataBind__control97(object sender, System.EventArgs e) {
+            Telerik.Web.UI.GridItem Container;
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(this.Eval("Description"), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control97() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control97);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 29177, 27, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control96(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control97();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control95() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+            __ctrl = new Telerik.Web.UI.GridTemplateColumn();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control96), null);
+            __ctrl.DataField = "Description";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).UniqueName = "Description";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).SortExpression = "Description";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).HeaderText = "Description";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).DataType = typeof(string);
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).AutoPostBackOnFilter = true;
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            return __ctrl;
+        }
+        
+        public void __DataBind__control105(object sender, System.EventArgs e) {
+            Telerik.Web.UI.GridItem Container;
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(this.Eval("FileName"), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control105() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control105);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 31102, 24, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control104(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control105();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control103() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+            __ctrl = new Telerik.Web.UI.GridTemplateColumn();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control104), null);
+            __ctrl.DataField = "FileName";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).UniqueName = "FileName";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).SortExpression = "FileName";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).HeaderText = "File Name";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).DataType = typeof(string);
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).AutoPostBackOnFilter = true;
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            return __ctrl;
+        }
+        
+        /// <summary>
+        /// The Date Added column writes the DateAdded value itself; it has no template.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridDateTimeColumn __BuildControl__control106() {
+            Telerik.Web.UI.GridDateTimeColumn __ctrl;
+            __ctrl = new Telerik.Web.UI.GridDateTimeColumn();
+            __ctrl.DataField = "DateAdded";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).UniqueName = "DateAdded";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).SortExpression = "DateAdded";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).HeaderText = "Date Added";
+            return __ctrl;
+        }
+        
+        public void __DataBind__control109(object sender, System.EventArgs e) {
+            Telerik.Web.UI.GridItem Container;
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(this.Eval("HostID"), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control109() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control109);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 32437, 22, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control108(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control109();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control107() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+            __ctrl = new Telerik.Web.UI.GridTemplateColumn();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control108), null);
+            __ctrl.DataField = "HostID";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).UniqueName = "HostID";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).SortExpression = "HostID";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).HeaderText = "HostID";
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).DataType = typeof(int);
+            ((Telerik.Web.UI.GridColumn)(__ctrl)).Visible = false;
             return __ctrl;
         }
         
@@ -198,6 +425,14 @@ namespace ASP
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                    \r\n                                            ");
             this.__PageInspector_SetTraceData(@__ctrl, null, 34495, 100, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control76() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 24942, 54, true);
             return @__ctrl;
         }
         
@@ -480,6 +715,36 @@ namespace ASP
             return @__ctrl;
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control74() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                                <div class=\"homePageTitle\" style=\"height: 32px;\">\r\n                                                    <div class=\"HomePageHeader\" style=\"height: 27px !important; padding-top: 5px;\">\r\n                                                        ");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 24280, 292, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlImage2() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.Image2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image2";
+            @__ctrl.ImageUrl = "~/images/black-documents-16.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Baseline;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding-left: 3px;");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 24572, 131, false);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control75() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;Documents\r\n                                                    </div>\r\n                                                </div>\r\n\r\n                                                ");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 24703, 183, true);
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Holds the grid panel, the add link and the layout menu in that order; word-break lets
         /// long document names wrap inside cells instead of widening the grid.
@@ -539,6 +804,15 @@ namespace ASP
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                        ");
             @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(@__ctrl, null, 37054, 42, true);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control73() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 24178, 46, true);
             return @__ctrl;
         }
         

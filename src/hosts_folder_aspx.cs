@@ -17,6 +17,66 @@ namespace ASP {
         
         #pragma warning disable 1591
         
+        private static bool @__initialized;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public hosts_folder_aspx() {
+            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/hosts/folder.aspx";
+            if ((ASP.hosts_folder_aspx.@__initialized == false)) {
+                ASP.hosts_folder_aspx.@__initialized = true;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control34() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        11920,
+                        32,
+                        true});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The first zone of the left column. No dock starts in it; the docks list it among their
+        /// allowed zones.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadDockZone __BuildControlZone1() {
+            Telerik.Web.UI.RadDockZone @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadDockZone();
+            this.Zone1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Zone1";
+            @__ctrl.Orientation = System.Web.UI.WebControls.Orientation.Vertical;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("EnableAnimation", "true");
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "z-index: 30 !important;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        11952,
+                        11625,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control70() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        23577,
+                        34,
+                        true});
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Builds the top-aligned table cell holding Zone1 and Zone3 with whitespace literals
         /// between them. The children are added in order literal, zone, literal, zone, literal, so
@@ -709,6 +769,420 @@ namespace ASP {
                         527,
                         false});
             return @__ctrl;
+        }
+        
+        public void __DataBind__control172(object sender, System.EventArgs e) {
+            Telerik.Web.UI.GridItem Container;
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(this.Eval("LinkURL"), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(1, System.Convert.ToString(this.Eval("LinkName"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control171(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control172();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        /// <summary>
+        /// Builds the Link column: each row's link name, which opens the link's URL in a new window.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control170() {
+            Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control171), null);
+            @__ctrl.DataField = "LinkName";
+            @__ctrl.UniqueName = "LinkName";
+            @__ctrl.SortExpression = "LinkName";
+            @__ctrl.HeaderText = "Link";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Columns in order: the row's action menu, the hidden LinkID and the link itself.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control155(Telerik.Web.UI.GridColumnCollection __ctrl) {
+            Telerik.Web.UI.GridTemplateColumn __ctrl1;
+            __ctrl1 = this.__BuildControl__control156();
+            __ctrl.Add(__ctrl1);
+            Telerik.Web.UI.GridTemplateColumn __ctrl2;
+            __ctrl2 = this.__BuildControl__control166();
+            __ctrl.Add(__ctrl2);
+            Telerik.Web.UI.GridTemplateColumn __ctrl3;
+            __ctrl3 = this.__BuildControl__control170();
+            __ctrl.Add(__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control154(Telerik.Web.UI.GridTableView __ctrl) {
+            this.__BuildControl__control155(__ctrl.Columns);
+        }
+        
+        /// <summary>
+        /// Builds the external links grid. Its rows are bound through NeedDataSource by the
+        /// code-behind.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadGrid __BuildControlRadGrid2() {
+            Telerik.Web.UI.RadGrid @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadGrid();
+            this.RadGrid2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadGrid2";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.AutoGenerateColumns = false;
+            this.__BuildControl__control154(@__ctrl.MasterTableView);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        40951,
+                        4699,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadAjaxPanel __BuildControlLinksPanel() {
+            Telerik.Web.UI.RadAjaxPanel @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadAjaxPanel();
+            this.LinksPanel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LinksPanel";
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control153();
+            Telerik.Web.UI.RadGrid __ctrl2;
+            __ctrl2 = this.__BuildControlRadGrid2();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(__ctrl2);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        40836,
+                        4864,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlLinks_Div() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Links_Div = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "Links_Div";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "word-break: break-all;");
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control151();
+            System.Web.UI.WebControls.Image __ctrl2;
+            __ctrl2 = this.__BuildControlImage1();
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control152();
+            Telerik.Web.UI.RadAjaxPanel __ctrl4;
+            __ctrl4 = this.__BuildControlLinksPanel();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(__ctrl4);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        40106,
+                        5654,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control149(System.Web.UI.Control __ctrl) {
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control150();
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2;
+            __ctrl2 = this.__BuildControlLinks_Div();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(__ctrl2);
+        }
+        
+        /// <summary>
+        /// Dock wrapping the external links, fixed in place like the other docks.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadDock __BuildControlLinksDock() {
+            Telerik.Web.UI.RadDock @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadDock();
+            this.LinksDock = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control149));
+            @__ctrl.ID = "LinksDock";
+            @__ctrl.Title = "External Links";
+            System.Web.UI.WebControls.Unit @__unit5 = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl.Width = ((System.Web.UI.WebControls.Unit)(@__unit5));
+            @__ctrl.DockMode = Telerik.Web.UI.DockMode.Docked;
+            @__ctrl.DockHandle = Telerik.Web.UI.DockHandle.None;
+            @__ctrl.DefaultCommands = Telerik.Web.UI.Dock.DefaultCommands.None;
+            @__ctrl.AllowedZones = new string[] {
+                    "Zone1",
+                    "Zone2",
+                    "Zone3",
+                    "Zone4"};
+            @__ctrl.CssClass = "rdDisabled";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "border: 0px;");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        39750,
+                        6100,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control148(System.Web.UI.ControlCollection __ctrl) {
+            Telerik.Web.UI.RadDock __ctrl1;
+            __ctrl1 = this.__BuildControlLinksDock();
+            __ctrl.Add(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadDockZone __BuildControlZone4() {
+            Telerik.Web.UI.RadDockZone @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadDockZone();
+            this.Zone4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Zone4";
+            @__ctrl.Orientation = System.Web.UI.WebControls.Orientation.Vertical;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("EnableAnimation", "true");
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "z-index: 30 !important;");
+            this.__BuildControl__control148(@__ctrl.Controls);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        39472,
+                        6408,
+                        false});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the right-hand cell: the folder guide in Zone2 above the external links in Zone4.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControlRadDockColumn2() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            this.RadDockColumn2 = @__ctrl;
+            @__ctrl.ID = "RadDockColumn2";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "vertical-align: top;");
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control138();
+            Telerik.Web.UI.RadDockZone __ctrl2;
+            __ctrl2 = this.__BuildControlZone2();
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control147();
+            Telerik.Web.UI.RadDockZone __ctrl4;
+            __ctrl4 = this.__BuildControlZone4();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(__ctrl4);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        37293,
+                        8627,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control6() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        <table style=\"width: 100%;\">\r\n            <tr>\r\n                ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        11789,
+                        63,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control176() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n            </tr>\r\n        </table>\r\n    ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        45920,
+                        52,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control6();
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl2;
+            __ctrl2 = this.__BuildControlRadDockColumn1();
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control137();
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl4;
+            __ctrl4 = this.__BuildControlRadDockColumn2();
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control176();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(__ctrl4);
+            @__parser.AddParsedSubObject(__ctrl5);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        11750,
+                        34229,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Folder"));
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        140,
+                        22,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control4() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <script src=\"folder.js\" type=\"text/javascript\"></script>\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        162,
+                        63,
+                        true});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The head holds the title and loads folder.js, the client functions that the page's
+        /// controls name.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            System.Web.UI.HtmlControls.HtmlTitle __ctrl1;
+            __ctrl1 = this.__BuildControl__control3();
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control4();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(__ctrl2);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        110,
+                        122,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        0,
+                        110,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control5() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        232,
+                        14,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control177() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        45979,
+                        19,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(hosts_folder_aspx @__ctrl) {
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control1();
+            System.Web.UI.HtmlControls.HtmlHead __ctrl2;
+            __ctrl2 = this.__BuildControl__control2();
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control5();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl4;
+            __ctrl4 = this.__BuildControlform1();
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control177();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(__ctrl4);
+            @__parser.AddParsedSubObject(__ctrl5);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+        
+        /// <summary>
+        /// Page Inspector is a Visual Studio tool that is never attached here, so the trace data is
+        /// not kept.
+        /// </summary>
+        private void __PageInspector_SetTraceData(params object[] parameters) {
         }
     }
 }
