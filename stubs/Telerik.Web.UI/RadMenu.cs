@@ -61,8 +61,15 @@ namespace Telerik.Web.UI {
 
         // Each item's postback argument is its path of indexes, such as "0:1".
         private void RenderItems(HtmlTextWriter writer, RadMenuItemCollection items, string path, bool hidden) {
+            writer.AddStyleAttribute("list-style", "none");
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Margin, "0");
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Padding, "0");
             if (hidden) {
+                // A submenu opens over the page, beside its item, as a popup does.
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Position, "absolute");
+                writer.AddStyleAttribute(HtmlTextWriterStyle.BackgroundColor, "white");
+                writer.AddStyleAttribute(HtmlTextWriterStyle.WhiteSpace, "nowrap");
             }
             writer.RenderBeginTag(HtmlTextWriterTag.Ul);
             for (int index = 0; index < items.Count; index++) {
