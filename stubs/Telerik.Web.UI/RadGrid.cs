@@ -77,10 +77,7 @@ namespace Telerik.Web.UI {
                 cell.Visible = column.Visible;
                 cell.ApplyStyle(column.HeaderStyle);
                 string text = HttpUtility.HtmlEncode(column.HeaderText);
-                if (AllowSorting && !string.IsNullOrEmpty(column.SortExpression)) {
-                    text = "<a href=\"" + HttpUtility.HtmlAttributeEncode(Page.ClientScript.GetPostBackClientHyperlink(this, "Sort$" + column.SortExpression)) + "\">" + text + "</a>";
-                }
-                cell.Text = text;
+                cell.Text = AllowSorting && !string.IsNullOrEmpty(column.SortExpression) ? PostBackLink("Sort$" + column.SortExpression, text) : text;
                 header.Cells.Add(cell);
             }
             int pageSize = AllowPaging ? PageSize : Math.Max(view.Count, 1);
@@ -105,14 +102,14 @@ namespace Telerik.Web.UI {
                 TableRow pager = new TableRow();
                 TableCell cell = new TableCell();
                 cell.ColumnSpan = MasterTableView.Columns.FindAll(column => column.Visible).Count;
-                cell.Text = PagerLink("Prev", "&lt; Previous", CurrentPageIndex > 0) + " Page " + (CurrentPageIndex + 1) + " of " + pageCount + " " + PagerLink("Next", "Next &gt;", CurrentPageIndex < pageCount - 1);
+                cell.Text = (CurrentPageIndex > 0 ? PostBackLink("Page$Prev", "&lt; Previous") : "") + " Page " + (CurrentPageIndex + 1) + " of " + pageCount + " " + (CurrentPageIndex < pageCount - 1 ? PostBackLink("Page$Next", "Next &gt;") : "");
                 pager.Cells.Add(cell);
                 table.Rows.Add(pager);
             }
         }
 
-        private string PagerLink(string argument, string text, bool enabled) {
-            return enabled ? "<a href=\"" + HttpUtility.HtmlAttributeEncode(Page.ClientScript.GetPostBackClientHyperlink(this, "Page$" + argument)) + "\">" + text + "</a>" : "";
+        private string PostBackLink(string argument, string html) {
+            return "<a href=\"" + HttpUtility.HtmlAttributeEncode(Page.ClientScript.GetPostBackClientHyperlink(this, argument)) + "\">" + html + "</a>";
         }
 
         public void RaisePostBackEvent(string eventArgument) {
