@@ -35,14 +35,19 @@ public sealed class Site : IDisposable {
         start.RedirectStandardOutput = true;
         process = Process.Start(start);
         using HttpClient client = new HttpClient();
-        for (int attempt = 0; ; attempt++) {
-            try {
-                if (client.GetAsync(new Uri(Address, "folder.aspx?HostID=1")).Result.StatusCode == HttpStatusCode.OK) {
-                    break;
-                }
-            } catch (AggregateException) when (attempt < 120) {
+        for (int attempt = 0; !Answers(client); attempt++) {
+            if (attempt == 120) {
+                throw new TimeoutException("the site did not answer at " + Address);
             }
             Thread.Sleep(1000);
+        }
+    }
+
+    private bool Answers(HttpClient client) {
+        try {
+            return client.GetAsync(new Uri(Address, "folder.aspx?HostID=1")).Result.StatusCode == HttpStatusCode.OK;
+        } catch (AggregateException) {
+            return false;
         }
     }
 
