@@ -17,14 +17,9 @@ namespace ASP {
         
         #pragma warning disable 1591
         
-        private static bool @__initialized;
-        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public hosts_folder_aspx() {
             ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/hosts/folder.aspx";
-            if ((ASP.hosts_folder_aspx.@__initialized == false)) {
-                ASP.hosts_folder_aspx.@__initialized = true;
-            }
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
